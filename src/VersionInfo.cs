@@ -12,6 +12,6 @@ namespace FIXAV2
         /// </summary>
         internal const string FullVersion = "6.8.1.0";
 
-        internal const string ShortVersion = "5.8.0";
+        internal const string ShortVersion = "6.8.1";
     }
 }
